@@ -13,7 +13,7 @@ Debug.Log("rated: " + PlayerPrefs.GetInt(PlayerPrefManager.rated) + ", pop-up sh
 
 var child = new GameObject();
 var wheel = new Collision { gameObject = new GameObject { tag = "Rearwheel" } };
-var track = new Rotatetrack { parent = new Transform { child.transform }, axisname = "z", rotationvalue = 30, tweentime = 1 };
+var track = new Rotatetrack { parent = new Transform { child.transform, new GameObject { transform = { rotation = { z = 10 } } }.transform }, axisname = "z", rotationvalue = 30, tweentime = 1 };
 track.SendMessage("Start");
 track.SendMessage("OnCollisionEnter", wheel);
 Thread.Sleep(2000);

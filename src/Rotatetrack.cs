@@ -7,12 +7,12 @@ public class Rotatetrack : MonoBehaviour {
 	public string axisname;
 	public float rotationvalue;
 	public float tweentime;
-	private Quaternion startrot;
+	private Hashtable startrot = new Hashtable();
 
 	void Start () {
 		foreach(Transform child in parent)
 		{
-			startrot = child.rotation;
+			startrot[child] = child.rotation;
 		}
 	}
 
@@ -44,7 +44,7 @@ public class Rotatetrack : MonoBehaviour {
 		foreach(Transform child in parent)
 		{
 			// Snaps back instantly, without a tween.
-			child.rotation = startrot;
+			child.rotation = (Quaternion)startrot[child];
 		}
 	}
 }
